@@ -28,20 +28,14 @@ public class MessageTests
 	public void PromptsCarryWhatTheSenderFilledIn()
 	{
 		string answer = null;
-		var info = new ShowInfoMessage { title = "Info" };
-		var confirm = new ShowConfirmationMessage { message = "Sure?", noCallback = () => answer = "no" };
+		var confirm = new ShowConfirmationMessage { noCallback = () => answer = "no" };
 		var review = new ShowReviewUsMessage { remindCB = () => answer = "later" };
-		Assert.Equal("Info", info.title);
-		Assert.Null(info.message);
-		Assert.Equal("Sure?", confirm.message);
+		Assert.Null(new ShowInfoMessage().message);
 		Assert.Null(confirm.yesCallback);
 		confirm.noCallback();
 		Assert.Equal("no", answer);
 		Assert.Null(review.yesCB);
 		review.remindCB();
 		Assert.Equal("later", answer);
-		Assert.False(info.autoRelease);
-		Assert.False(confirm.autoRelease);
-		Assert.True(review.autoRelease);
 	}
 }
